@@ -47,11 +47,11 @@ namespace UnityEngine
 		/// </summary>
 		public static List<string> Played = new List<string>();
 
-		public bool loop, playOnAwake, isPlaying;
+		public bool loop, playOnAwake;
 		public AudioClip clip;
 		public float volume = 1, pitch = 1;
 
-		public void Play () { Played.Add(clip?.name); isPlaying = true; }
-		public void Stop () { isPlaying = false; }
+		public void Play () { Played.Add(clip?.name); }
+		public void Stop () { }
 	}
 }
