@@ -80,6 +80,11 @@ public class MenuScene
 	{
 		GUI.Drawn Found = GUI.Pass.Find(d => d.Kind.EndsWith("Button") && d.Text == Caption);
 		if(Found == null) return null;
-		return (Found.Rect.x+Found.Rect.width/2, Found.Rect.y+Found.Rect.height/2);
+		return Centre(Found.Rect);
+	}
+
+	public static (float x, float y) Centre (Rect Rect)
+	{
+		return (Rect.x+Rect.width/2, Rect.y+Rect.height/2);
 	}
 }

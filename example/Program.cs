@@ -23,7 +23,7 @@ while(Line != null)
 
 	Console.WriteLine("> " + Line);
 	foreach(GUI.Drawn d in GUI.Pass)
-		Console.WriteLine(d.Kind + " \"" + d.Text?.Replace("\n", "\\n") + "\"" + (d.Kind.EndsWith("Button") ? " at " + (d.Rect.x+d.Rect.width/2).ToString("0") + " " + (d.Rect.y+d.Rect.height/2).ToString("0") : ""));
+		Console.WriteLine(d.Kind + " \"" + d.Text?.Replace("\n", "\\n") + "\"" + (d.Kind.EndsWith("Button") ? " at " + MenuScene.Centre(d.Rect).x.ToString("0") + " " + MenuScene.Centre(d.Rect).y.ToString("0") : ""));
 	foreach(string Clip in AudioSource.Played) Console.WriteLine("Sound " + Clip);
 	AudioSource.Played.Clear();
 	foreach(GameObject Moved in Scene.Objects.Where(o => !o.transform.position.Equals(Seen[o])))
