@@ -369,12 +369,8 @@ public class JSelectMenu : MonoBehaviour
 		// the file again and again. Update forces AllLevelUnLockAndMoneyButton to 0 each frame.
 		if(AllLevelUnLockAndMoneyButton==1) if(GUI.RepeatButton(new Rect(Screen.width/90,Screen.height/3.08f,Screen.width/7.1f,Screen.height/13.8f),"Cr 500"))
 		{
-			float CashAll;
-			float NewCash;
 			MoneyAudio.Play();
-			CashAll = PlayerCar_SUBARU.FilesDataDim[1];
-			NewCash = CashAll + 500;
-			PlayerCar_SUBARU.FilesDataDim[1] = NewCash;
+			PlayerCar_SUBARU.FilesDataDim[1] = PlayerCar_SUBARU.FilesDataDim[1] + 500;
 			FILES_DATA.SaveFile();
 		}
 		
@@ -838,15 +834,12 @@ public class JSelectMenu : MonoBehaviour
 				 RabaGoDown=0;
 			}
 			
-			float ChangeTheRabaY;
 			Vector3 TheRabaTranslation;
 			
 			// The position is always rebuilt from the saved base plus the offset, so small
 			// per-frame errors do not build up.
-			ChangeTheRabaY = RabasYpsosSave+RabaY;
-			
 			TheRabaTranslation = RabaGameObject.transform.position;
-			TheRabaTranslation.y = ChangeTheRabaY;
+			TheRabaTranslation.y = RabasYpsosSave+RabaY;
 			
 			RabaGameObject.transform.position = TheRabaTranslation;
 			
@@ -859,13 +852,10 @@ public class JSelectMenu : MonoBehaviour
 			
 			
 			
-			float ChangeTheDoorY;
 			Vector3 TheDoorTranslation;
 			
-			ChangeTheDoorY = DoorYpsosSave+DoorY;
-			
 			TheDoorTranslation = DoorMprostaGameObject.transform.position;
-			TheDoorTranslation.y = ChangeTheDoorY;
+			TheDoorTranslation.y = DoorYpsosSave+DoorY;
 			
 			DoorMprostaGameObject.transform.position = TheDoorTranslation;
 			
