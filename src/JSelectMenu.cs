@@ -805,7 +805,6 @@ public class JSelectMenu : MonoBehaviour
 			FILES_DATA.ReadFile();
 			FILES_DATA.SaveFile();
 			
-			PioJeepExo = (int)PlayerCar_SUBARU.FilesDataDim[2];			
 			// Setting PioJeepExoSave to the stored truck makes Update place that truck on the
 			// display spot on the first frame.
 			PioJeepExoSave = PioJeepExo = (int)PlayerCar_SUBARU.FilesDataDim[2];			
