@@ -24,7 +24,6 @@ public class MenuScene
 		Screen.height = 480;
 		Time.deltaTime = 0.1f;
 		Application.LevelLoaded = null;
-		Application.URLOpened = null;
 		AudioSource.Played.Clear();
 
 		// The menu's object carries the click sound, which JSelectMenu reaches as audio, then

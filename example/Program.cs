@@ -31,8 +31,6 @@ while(Line != null)
 		Vector3 At = Seen[Moved] = Moved.transform.position;
 		Console.WriteLine("Moved " + Moved.name + " to " + At.x.ToString("0.###") + " " + At.y.ToString("0.###") + " " + At.z.ToString("0.###"));
 	}
-	if(Application.URLOpened != null) Console.WriteLine("OpenURL " + Application.URLOpened);
-	Application.URLOpened = null;
 	if(Application.LevelLoaded != null)
 	{
 		Console.WriteLine("LoadLevel " + Application.LevelLoaded + ": the menu scene is replaced");

@@ -17,13 +17,8 @@ namespace UnityEngine
 		/// </summary>
 		public static int? LevelLoaded;
 
-		/// <summary>
-		/// The address last asked for by OpenURL, null when none was.
-		/// </summary>
-		public static string URLOpened;
-
 		public static void LoadLevel (int index) { LevelLoaded = index; }
-		public static void OpenURL (string url) { URLOpened = url; }
+		public static void OpenURL (string url) { }
 	}
 
 	public static class Time
